@@ -4,6 +4,10 @@ using UnityEngine;
 [Serializable]
 public partial class Spin : MonoBehaviour
 {
+	public float spinx;
+	public float spiny;
+	public float spinz;
+
 	public Spin()
 	{
 		spinx = 5;

@@ -4,6 +4,11 @@ using UnityEngine;
 [Serializable]
 public partial class flyControllerScript : MonoBehaviour
 {
+	public float lookSpeed;
+	public float moveSpeed;
+	public float rotationX;
+	public float rotationY;
+
 	/// <summary>
 	/// Defaults set in the constructor; values saved on the component in the inspector replace them
 	/// when it loads.

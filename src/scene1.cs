@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class scene1 : MonoBehaviour
 {
+	public float timer;
+
 	public scene1()
 	{
 		timer = 10f;

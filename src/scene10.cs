@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class scene10 : MonoBehaviour
 {
+	public float timer;
+
 	public scene10()
 	{
 		timer = 10f;

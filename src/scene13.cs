@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class scene13 : MonoBehaviour
 {
+	public float timer;
+
 	public scene13()
 	{
 		timer = 10f;

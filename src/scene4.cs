@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class scene4 : MonoBehaviour
 {
+	public float timer;
+
 	public scene4()
 	{
 		timer = 10f;

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class scene5 : MonoBehaviour
 {
+	public float timer;
+
 	public scene5()
 	{
 		timer = 10f;

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class scene6 : MonoBehaviour
 {
+	public float timer;
+
 	public scene6()
 	{
 		// Shorter wait than the other timers: five seconds before loading build index 1.

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class scene7 : MonoBehaviour
 {
+	public float timer;
+
 	public scene7()
 	{
 		timer = 10f;

@@ -4,6 +4,11 @@ using UnityEngine;
 [Serializable]
 public partial class underwater : MonoBehaviour
 {
+	public bool fog;
+	public Color fogColor;
+	public float fogDensity;
+	public Material skybox;
+
 	public underwater()
 	{
 		fogColor = new Color(0f, 0.4f, 0.7f, 0.6f);
