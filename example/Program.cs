@@ -14,7 +14,6 @@ public static class Program
 		for (int i = 1; i < args.Length; i++)
 		{
 			string[] setting = args[i].Split('=');
-			string[] message = args[i].Split('*');
 			if (setting.Length == 2)
 			{
 				// A public field is set as the inspector would; any other name is an input axis.
@@ -27,6 +26,7 @@ public static class Program
 					field.SetValue(script, Convert.ChangeType(setting[1], field.FieldType));
 				continue;
 			}
+			string[] message = args[i].Split('*');
 			MethodInfo method = script.GetType().GetMethod(message[0]);
 			for (int frame = message.Length == 2 ? int.Parse(message[1]) : 1; frame > 0; frame--)
 			{
