@@ -29,7 +29,7 @@ namespace UnityEngine
 
 		public Vector3 right
 		{
-			get { return localRotation * new Vector3(1, 0, 0); }
+			get { return localRotation * Vector3.right; }
 		}
 
 		public void Rotate(float xAngle, float yAngle, float zAngle)
