@@ -8,6 +8,7 @@ public partial class underwater : MonoBehaviour
 	public Color fogColor;
 	public float fogDensity;
 	public Material skybox;
+	Material aboveSkybox;
 
 	public underwater()
 	{
@@ -24,15 +25,17 @@ public partial class underwater : MonoBehaviour
 		RenderSettings.fog = fog;
 		RenderSettings.fogColor = fogColor;
 		RenderSettings.fogDensity = fogDensity;
+		aboveSkybox = RenderSettings.skybox;
 		RenderSettings.skybox = skybox;
 	}
 
 	public virtual void OnTriggerExit()
 	{
-		// Only fog is turned off; fog color, density and the skybox keep the underwater values
-		// after leaving.
+		// Fog is turned off and the skybox put back; fog color and density keep the underwater
+		// values after leaving.
 		fog = false;
 		RenderSettings.fog = fog;
+		RenderSettings.skybox = aboveSkybox;
 	}
 
 	public virtual void Main()

@@ -91,6 +91,6 @@ public class ScriptTests
 		Assert.Same(water.skybox, RenderSettings.skybox);
 		water.OnTriggerExit();
 		Assert.False(RenderSettings.fog);
-		Assert.Same(water.skybox, RenderSettings.skybox);
+		Assert.Null(RenderSettings.skybox);
 	}
 }
