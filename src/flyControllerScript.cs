@@ -24,7 +24,7 @@ public partial class flyControllerScript : MonoBehaviour
 		rotationX += (Input.GetAxis("Mouse X") * lookSpeed);
 		rotationY += (Input.GetAxis("Mouse Y") * lookSpeed);
 		// Pitch is clamped to plus or minus 90 degrees so the view cannot flip over the top.
-		rotationY = Mathf.Clamp(rotationY, (float)(-90), (float)90);
+		rotationY = Mathf.Clamp(rotationY, -90, 90);
 		transform.localRotation = Quaternion.AngleAxis(rotationX, Vector3.up);
 		// Yaw goes first about world up, then pitch about the yawed local axis, so turning never
 		// rolls the camera.
