@@ -14,10 +14,10 @@ public class rotate : MonoBehaviour
 
 	public virtual void Update()
 	{
-		// Tilts about its own x axis by deltaTime degrees per second, roughly one degree a second.
-		transform.Rotate((Vector3.right * Time.deltaTime));
+		// Tilts about its own x axis by deltaTime degrees a frame, one degree a second.
+		transform.Rotate(Vector3.right * Time.deltaTime);
 		// Turns about world up, so the tilt does not change the spin axis.
-		transform.Rotate((Vector3.up * Time.deltaTime), Space.World);
+		transform.Rotate(Vector3.up * Time.deltaTime, Space.World);
 	}
 
 	public virtual void Main()
